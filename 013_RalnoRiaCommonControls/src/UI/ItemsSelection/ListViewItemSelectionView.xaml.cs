@@ -1,0 +1,13 @@
+using System.Windows.Controls;
+
+namespace RalnoRia.CommonControls.UI.ItemsSelection {
+  /// <summary>
+  /// Логика взаимодействия для ListViewItemSelectionView.xaml
+  /// </summary>
+  public partial class ListViewItemSelectionView: UserControl {
+    public ListViewItemSelectionView() {
+      // Builds the ListView and its double-click trigger from the XAML.
+      InitializeComponent();
+    }
+  }
+}
