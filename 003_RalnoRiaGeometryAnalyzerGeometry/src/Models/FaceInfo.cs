@@ -1,0 +1,9 @@
+namespace RalnoRia.GeometryAnalyzer.Models
+{
+    /// <summary>
+    /// A face of an element's geometry.
+    /// </summary>
+    public class FaceInfo
+    {
+    }
+}
