@@ -143,7 +143,7 @@ namespace RalnoRia.CommonControls.LoadFamilies
         /// <summary>
         /// Коллекция элементов для отображения
         /// </summary>
-        public List<MultiSelectItemModel<T>> Items
+        public List<SelectItemModel<T>> Items
         {
             get => _items;
             set
@@ -157,7 +157,7 @@ namespace RalnoRia.CommonControls.LoadFamilies
         /// Starts as an empty list rather than null, so the grid binds to no rows. Only assigning a
         /// new list raises a change; adding to this list in place does not notify.
         /// </summary>
-        private List<MultiSelectItemModel<T>> _items = new List<MultiSelectItemModel<T>>();
+        private List<SelectItemModel<T>> _items = new List<SelectItemModel<T>>();
 
         /// <summary>
         /// СОБЫТИЕ!

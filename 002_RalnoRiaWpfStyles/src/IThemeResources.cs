@@ -1,0 +1,9 @@
+namespace RalnoRia.Wpf.Styles
+{
+    /// <summary>
+    /// A set of theme resources.
+    /// </summary>
+    public interface IThemeResources
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace RalnoRia.Wpf.Styles
+{
+    internal class LightTheme : IThemeResources
+    {
+    }
+}

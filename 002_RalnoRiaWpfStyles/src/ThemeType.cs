@@ -1,0 +1,8 @@
+namespace RalnoRia.Wpf.Styles
+{
+    public enum ThemeType
+    {
+        Light,
+        Dark
+    }
+}
