@@ -16,9 +16,12 @@ public class GeometryTests
         XYZ a = new(0, 0, 0), b = new(1, 2, 3);
         var lines = new[] { Line.CreateBound(a, b), Line.CreateBound(new XYZ(0, 0, 0), new XYZ(1, 2, 3)), Line.CreateBound(b, a), Line.CreateBound(a, new XYZ(1, 2, 4)) };
 
-        var distinct = lines.Distinct(new LineComparer()).ToList();
+        var comparer = new LineComparer();
 
-        Assert.Equal(new[] { lines[0], lines[2], lines[3] }, distinct);
+        Assert.Equal(new[] { lines[0], lines[2], lines[3] }, lines.Distinct(comparer));
+        Assert.True(comparer.Equals(lines[0], lines[1]));
+        Assert.False(comparer.Equals(lines[0], lines[2]));
+        Assert.False(comparer.Equals(lines[0], lines[3]));
     }
 
     [Fact]
