@@ -28,7 +28,8 @@ public class LocalizationTests
         Localization.Language = "en";
         Assert.Equal("Hello, A, 2", SmartBrowserMui.GetString("greeting", ["A", 2]));
         Assert.Equal("missing", SmartBrowserMui.GetString("missing", ["A"]));
-        Assert.Equal("default", SmartBrowserMui.GetString("greeting", "default"));
+        Assert.Equal("Hello, {0}, {1}", SmartBrowserMui.GetString("greeting", "default"));
+        Assert.Equal("default", SmartBrowserMui.GetString("missing", "default"));
 
         using var form = new TitledForm();
         SmartBrowserMui.SetControlsText(form);

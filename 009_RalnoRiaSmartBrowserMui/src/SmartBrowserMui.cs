@@ -19,8 +19,9 @@ public static class SmartBrowserMui
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static string GetString(string mlCode, string defaultValue = "")
     {
-        // Codes are looked up in this assembly's resources, whichever assembly makes the call.
-        return Localization.GetString(Assembly.GetExecutingAssembly(), mlCode, defaultValue);
+        // NoInlining keeps this method in its own stack frame, so GetCallingAssembly reports the
+        // assembly that called GetString, whose resources hold the code.
+        return Localization.GetString(Assembly.GetCallingAssembly(), mlCode, defaultValue);
     }
 
     /// <summary>

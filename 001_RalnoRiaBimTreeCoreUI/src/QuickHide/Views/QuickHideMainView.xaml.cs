@@ -59,9 +59,9 @@ public partial class QuickHideMainView : Page, IDockablePaneProvider
     // Se produce cuando la vista ya ha cargado todos los datos, asignamos el modelo si este no fue cargado previamente antes de inicializar los componentes.
     private void MainView_Loaded(object sender, RoutedEventArgs e)
     {
-        // A model already set by SetModel is loaded here; with no DataContext yet nothing runs,
-        // and the handler detaches so it fires only once.
-        if (DataContext is QuickHideRepresenterModel viewModel) viewModel.ViewLoaded();
+        // A pinned model (one with a parent view) set by SetModel is loaded here; one without a
+        // parent view was already loaded by SetModel. The handler detaches so it fires only once.
+        if (DataContext is QuickHideRepresenterModel { ParentView: not null } viewModel) viewModel.ViewLoaded();
 
         // Se desmarca el delegado.
         Loaded -= MainView_Loaded;
