@@ -1,7 +1,6 @@
 using Ac.WpfControls;
 using RalnoRia.HelpWindow.ToolTipModlessWindow;
 using RalnoRia.TreeListViewControl.TreeListViewCustom;
-using RalnoRia.Wpf.Extensions;
 using RalnoRia.Wpf.Styles;
 using RalnoRia.Wpf.Controls;
 using RalnoRia.Wpf.Common;

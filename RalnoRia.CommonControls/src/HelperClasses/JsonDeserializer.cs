@@ -33,15 +33,13 @@ public class JsonDeserializer<T>
         // There is no catch here, so a missing file or malformed JSON throws, unlike
         // DeserializeJson.
         string jsonContent = File.ReadAllText(path);
-        List<T> model = JsonConvert.DeserializeObject<List<T>>(jsonContent);
-        return model;
+        return JsonConvert.DeserializeObject<List<T>>(jsonContent);
     }
 
     public static T DeserializeJsonFromPath(string path)
     {
         string jsonContent = File.ReadAllText(path);
-        T model = JsonConvert.DeserializeObject<T>(jsonContent);
-        return model;
+        return JsonConvert.DeserializeObject<T>(jsonContent);
     }
 
     public static T DeserializeJson(string json)

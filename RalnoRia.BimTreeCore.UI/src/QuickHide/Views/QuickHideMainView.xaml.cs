@@ -6,7 +6,6 @@ using RalnoRia.BimTreeCore.ViewModels.BIM;
 using RalnoRia.Wpf.Extensions.Base;
 using RalnoRia.Wpf.Preload;
 
-using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
 
 using Rectangle = Autodesk.Revit.DB.Rectangle;
@@ -53,7 +52,7 @@ public partial class QuickHideMainView : Page, IDockablePaneProvider
         // Si la vista no presenta un contenedor padre (que no sea el de la propia aplicación Revit), iniciamos la carga del modelo.
         // Si es un elemento fijado lo carga directamente el trigger Loaded de la vista Page"DATAGRID".
         if (bimModel.ParentView == null)
-            ((QuickHideRepresenterModel)DataContext).ViewLoaded();
+            bimModel.ViewLoaded();
     }
 
     // Se produce cuando la vista ya ha cargado todos los datos, asignamos el modelo si este no fue cargado previamente antes de inicializar los componentes.

@@ -1,7 +1,4 @@
 using System.Windows.Controls;
-using Controls = System.Windows.Controls;
-using DataGrid = System.Windows.Controls.DataGrid;
-using System.Windows;
 
 namespace RalnoRia.CommonControls.UI.ItemsSelection;
 

@@ -1,4 +1,3 @@
-using System.Collections;
 using System.Collections.Generic;
 
 namespace RalnoRia.Revit.Extentions.Common.Controls {
