@@ -73,12 +73,12 @@ public partial class SimpleSelectItemsMainWindow : Window
     /// <summary>
     ///     Cierre de la vista desde el modelo
     /// </summary>
-    /// <param name="b"> Indica si debe cerrar la vista de forma forzada </param>
-    public void CloseView(bool b)
+    /// <param name="dialogResult"> Indica si debe cerrar la vista de forma forzada </param>
+    public void CloseView(bool dialogResult)
     {
         // On a window shown with ShowDialog this already closes it and raises Closing; on a
         // non-modal window WPF throws.
-        DialogResult = b;
+        DialogResult = dialogResult;
 
         var viewModel = (ViewModelBase)DataContext;
         viewModel.Close -= CloseView;

@@ -55,11 +55,11 @@ public class JsonDeserializer<T>
         }  
     }
 
-    public static string Serialize(object json)
+    public static string Serialize(object value)
     {
         try
         {
-            return JsonConvert.SerializeObject(json);
+            return JsonConvert.SerializeObject(value);
         }
         catch
         {

@@ -95,8 +95,8 @@ public partial class QuickHideMainView : Page, IDockablePaneProvider
     /// <summary>
     ///     Cierre de la vista desde el modelo
     /// </summary>
-    /// <param name="b"> Indica si debe cerrar la vista de forma forzada </param>
-    private void CloseView(bool b)
+    /// <param name="dialogResult"> Indica si debe cerrar la vista de forma forzada </param>
+    private void CloseView(bool dialogResult)
     {
         ((QuickHideRepresenterModel)DataContext).Close -= CloseView;
     }

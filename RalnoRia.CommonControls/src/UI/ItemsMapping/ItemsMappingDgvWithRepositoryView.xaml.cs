@@ -8,21 +8,21 @@ namespace RalnoRia.CommonControls.UI.ItemsMapping
 {
     public partial class ItemsMappingDgvWithRepositoryView : Window
     {
-        private bool _setlocationByMouse;
+        private bool _setLocationByMouse;
 
-        public ItemsMappingDgvWithRepositoryView(bool setlocationByMouse)
+        public ItemsMappingDgvWithRepositoryView(bool setLocationByMouse)
         {
             // Preload WPF assemblies
             Preloader.Load();
             InitializeComponent();
-            _setlocationByMouse = setlocationByMouse;
-            Loaded += OptionsMainView_Loaded;
-            Closed += OptionsMainView_Closed;
+            _setLocationByMouse = setLocationByMouse;
+            Loaded += ItemsMappingDgvWithRepositoryView_Loaded;
+            Closed += ItemsMappingDgvWithRepositoryView_Closed;
         }
 
-        private void OptionsMainView_Loaded(object sender, RoutedEventArgs e)
+        private void ItemsMappingDgvWithRepositoryView_Loaded(object sender, RoutedEventArgs e)
         {
-            if (_setlocationByMouse)
+            if (_setLocationByMouse)
             {
                 WindowStateSettingsHelper.SetFormLocationByMouse(this);
             }
@@ -35,17 +35,17 @@ namespace RalnoRia.CommonControls.UI.ItemsMapping
         /// Runs on the view model's Close event; detaches so a later raise cannot reach the closed
         /// window.
         /// </summary>
-        public void CloseView(bool b)
+        public void CloseView(bool dialogResult)
         {
             try
             {
-                DialogResult = b;
+                DialogResult = dialogResult;
 
                 if (DataContext is ViewModelBase viewModel)
                     viewModel.Close -= CloseView;
 
                 // CloseView already detached the view model, so its Closed handler is redundant.
-                Closed -= OptionsMainView_Closed;
+                Closed -= ItemsMappingDgvWithRepositoryView_Closed;
                 Close();
             }
             catch { }
@@ -54,7 +54,7 @@ namespace RalnoRia.CommonControls.UI.ItemsMapping
         /// <summary>
         /// Detaches the view model when the window closes any other way.
         /// </summary>
-        private void OptionsMainView_Closed(object? sender, EventArgs e)
+        private void ItemsMappingDgvWithRepositoryView_Closed(object? sender, EventArgs e)
         {
             if (DataContext is ViewModelBase viewModel)
                 viewModel.Close -= CloseView;

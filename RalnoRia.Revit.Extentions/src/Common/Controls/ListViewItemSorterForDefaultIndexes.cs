@@ -6,9 +6,9 @@ namespace RalnoRia.Revit.Extentions.Common.Controls {
         /// Equal defaultIndex values return zero, so those rows keep no guaranteed order under an
         /// unstable sort.
         /// </summary>
-        public int Compare(ListViewFieldsOrderListClass index1, ListViewFieldsOrderListClass index2) {
+        public int Compare(ListViewFieldsOrderListClass x, ListViewFieldsOrderListClass y) {
             // Compare the default position of the item.
-            return index1.defaultIndex.CompareTo(index2.defaultIndex);
+            return x.defaultIndex.CompareTo(y.defaultIndex);
         }
     }
 }
